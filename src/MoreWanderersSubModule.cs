@@ -29,10 +29,9 @@ namespace MoreWanderers
 
         public override void OnNewGameCreated(Game game, object initializerObject)
         {
-            // Cast is unchecked: a non-CampaignGameStarter initializer throws
-            // InvalidCastException, so this only works in campaign mode.
-            CampaignGameStarter gameInitializer = (CampaignGameStarter)initializerObject;
-            LoadXMLFiles(gameInitializer);
+            // Only a campaign hands in a CampaignGameStarter; other games load no texts.
+            if (initializerObject is CampaignGameStarter gameInitializer)
+                LoadXMLFiles(gameInitializer);
         }
 
 
